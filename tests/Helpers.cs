@@ -99,7 +99,7 @@ namespace Mp3Tagger.Tests
             return Click(() => Get<Button>(button).PerformClick());
         }
 
-        /// <summary>A raw 128-byte tag; comment is taken as its 30 bytes, track and genre as given.</summary>
+        /// <summary>A raw 128-byte v1.0 tag: a comment of up to 30 bytes and no track.</summary>
         public static byte[] RawTag(string title, string artist, string album, string year, string comment, byte genre)
         {
             byte[] tag = new byte[128];
