@@ -114,7 +114,9 @@ namespace Mp3_tagger
         private void W_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The count covers every row in the browser, including rows from earlier folders.
-            if (browser.Items.Count == 0)
+            if (e.Error != null)
+                toolStripStatusLabel1.Text = "Couldn't list the folder: " + e.Error.Message;
+            else if (browser.Items.Count == 0)
                 toolStripStatusLabel1.Text = "No files found...";
             else
                 toolStripStatusLabel1.Text = browser.Items.Count + " files in browser...";
@@ -147,7 +149,9 @@ namespace Mp3_tagger
 
         private void WU_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (browser.Items.Count == 0)
+            if (e.Error != null)
+                toolStripStatusLabel1.Text = "Couldn't list the folder: " + e.Error.Message;
+            else if (browser.Items.Count == 0)
                 toolStripStatusLabel1.Text = "No files found...";
             else
                 toolStripStatusLabel1.Text = browser.Items.Count + " files in browser...";
@@ -155,6 +159,12 @@ namespace Mp3_tagger
 
         private void addFolderB_Click(object sender, EventArgs e)
         {
+            // A worker lists one folder at a time; RunWorkerAsync throws while it is busy.
+            if (checkBox1.Checked == true ? W.IsBusy : WU.IsBusy)
+            {
+                toolStripStatusLabel1.Text = "Still listing the last folder...";
+                return;
+            }
             FolderBrowserDialog FBD = new FolderBrowserDialog();
             FBD.Description = "Choose the folder containing the mp3 files you want to tag.";
             FBD.ShowNewFolderButton = false;

@@ -58,14 +58,16 @@ namespace Mp3Tagger.Tests
             return path;
         }
 
-        /// <summary>Starts the worker that "Add folder" starts (W with subfolders, WU without).</summary>
-        public void AddFolder(string worker, string folder)
+        /// <summary>Starts the worker that "Add folder" starts (W with subfolders, WU without); whileBusy runs before it is done.</summary>
+        public void AddFolder(string worker, string folder, Action whileBusy = null)
         {
             BackgroundWorker w = (BackgroundWorker)typeof(mp3Tagger)
                 .GetField(worker, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
             bool done = false;
             w.RunWorkerCompleted += (s, e) => done = true;
             w.RunWorkerAsync(folder);
+            if (whileBusy != null)
+                whileBusy();
             while (!done)
                 Application.DoEvents();
         }

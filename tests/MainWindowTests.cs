@@ -40,17 +40,25 @@ namespace Mp3Tagger.Tests
         }
 
         [Fact]
-        public void AddFolder_WithSubfolders_ListsTheirFilesToo()
+        public void AddFolder_WithSubfolders_ListsTheirFilesToo_OneScanAtATime_AndTellsAFailure()
         {
             using (Window w = new Window())
             {
                 w.Mp3("a.mp3");
                 string c = w.Mp3("sub/deeper/c.mp3");
-                w.AddFolder("W", w.Folder);
+                w.Tick("checkBox1", true);
+                w.AddFolder("W", w.Folder, () =>
+                {
+                    Assert.Empty(w.Press("addFolderB"));
+                    Assert.Equal("Still listing the last folder...", w.Status);
+                });
 
                 Assert.Equal(2, w.Browser.Items.Count);
                 Assert.Contains(c, w.Browser.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 Assert.Equal("2 files in browser...", w.Status);
+
+                w.AddFolder("W", Path.Combine(w.Folder, "gone"));
+                Assert.StartsWith("Couldn't list the folder: ", w.Status);
             }
         }
 
