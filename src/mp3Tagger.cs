@@ -168,8 +168,7 @@ namespace Mp3_tagger
             FolderBrowserDialog FBD = new FolderBrowserDialog();
             FBD.Description = "Choose the folder containing the mp3 files you want to tag.";
             FBD.ShowNewFolderButton = false;
-            DialogResult dr = FBD.ShowDialog();
-            if (dr == DialogResult.OK)
+            if (FBD.ShowDialog() == DialogResult.OK)
             {
                 // New paths are appended to what is already listed, so adding the same folder
                 // twice lists its files twice.
@@ -441,8 +440,7 @@ namespace Mp3_tagger
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            About about = new About();
-            about.ShowDialog();
+            new About().ShowDialog();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -455,8 +453,7 @@ namespace Mp3_tagger
             try
             {
                 // Any failure, including no registered http command, ends in the same message.
-                ProcessStartInfo sInfo = new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/download.html");
-                Process.Start(sInfo);
+                Process.Start(new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/download.html"));
             }
             catch
             {
@@ -468,8 +465,7 @@ namespace Mp3_tagger
         {
             try
             {
-                ProcessStartInfo sInfo = new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/faq.html");
-                Process.Start(sInfo);
+                Process.Start(new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/faq.html"));
             }
             catch
             {
@@ -481,8 +477,7 @@ namespace Mp3_tagger
         {
             try
             {
-                ProcessStartInfo sInfo = new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/rab.html");
-                Process.Start(sInfo);
+                Process.Start(new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/rab.html"));
             }
             catch
             {
@@ -494,8 +489,7 @@ namespace Mp3_tagger
         {
             try
             {
-                ProcessStartInfo sInfo = new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/suggestions.html");
-                Process.Start(sInfo);
+                Process.Start(new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/mt/suggestions.html"));
             }
             catch
             {
@@ -507,8 +501,7 @@ namespace Mp3_tagger
         {
             try
             {
-                ProcessStartInfo sInfo = new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/index.html");
-                Process.Start(sInfo);
+                Process.Start(new ProcessStartInfo(getDefaultBrowser(), "http://www.valnevan.org/index.html"));
             }
             catch
             {
