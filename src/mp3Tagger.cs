@@ -96,16 +96,16 @@ namespace Mp3_tagger
         /// </summary>
         private void W_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            string UsS = e.UserState.ToString();
+            string path = e.UserState.ToString();
 
-            string[] Split = UsS.Split(new char[] { '\\' });
+            string[] parts = path.Split(new char[] { '\\' });
 
             ListViewItem item = new ListViewItem();
 
             // Takes the text after the last backslash as the file name. For example,
             // "C:\Music\Live\a.mp3" splits into four parts and shows "a.mp3". The full path goes
             // into sub-item 1, which every tag handler reads back as the file to open.
-            item.Text = Split[(Split.Length - 1)];
+            item.Text = parts[parts.Length - 1];
             item.SubItems.Add(e.UserState.ToString());
 
             browser.Items.Add(item);
@@ -135,13 +135,13 @@ namespace Mp3_tagger
 
         private void WU_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            string UsS = e.UserState.ToString();
+            string path = e.UserState.ToString();
 
-            string[] Split = UsS.Split(new char[] { '\\' });
+            string[] parts = path.Split(new char[] { '\\' });
 
             ListViewItem item = new ListViewItem();
 
-            item.Text = Split[(Split.Length - 1)];
+            item.Text = parts[parts.Length - 1];
             item.SubItems.Add(e.UserState.ToString());
 
             browser.Items.Add(item);
