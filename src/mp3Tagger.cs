@@ -106,7 +106,7 @@ namespace Mp3_tagger
             // "C:\Music\Live\a.mp3" splits into four parts and shows "a.mp3". The full path goes
             // into sub-item 1, which every tag handler reads back as the file to open.
             item.Text = parts[parts.Length - 1];
-            item.SubItems.Add(e.UserState.ToString());
+            item.SubItems.Add(path);
 
             browser.Items.Add(item);
         }
@@ -142,7 +142,7 @@ namespace Mp3_tagger
             ListViewItem item = new ListViewItem();
 
             item.Text = parts[parts.Length - 1];
-            item.SubItems.Add(e.UserState.ToString());
+            item.SubItems.Add(path);
 
             browser.Items.Add(item);
         }
